@@ -1,0 +1,71 @@
+using System;
+using System.Data;
+using System.IO;
+
+namespace Melrovik
+{
+    public static class DataHHR
+    {
+        #region DataSet
+        public static DataSetHHR _dataSet = null;
+        #endregion
+
+        /// <summary>
+        /// Relative path, so the file is read from and written to the current working directory.
+        /// </summary>
+        private static string _dataPath = "HHR_Data.xml";
+
+        public static DataRow[] GetAllLambs()
+        {
+            DataSetHHR.DataTableNLAMBRow[] dr;
+            // Select() with no filter returns every row of the table; the cast holds because the
+            // typed table's rows are DataTableNLAMBRow. Throws if initDataSet has not run, since
+            // _dataSet starts null.
+            dr = (DataSetHHR.DataTableNLAMBRow[])_dataSet.DataTableNLAMB.Select();
+            return dr;
+        }
+
+        public static bool AddLambs(string kart, int lapTime)
+        {
+            return false;
+        }
+
+        public static bool AddLambing(string kart)
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// A missing file leaves an empty data set, and a failed read is only logged, so start-up
+        /// never throws here.
+        /// </summary>
+        public static void initDataSet()
+        {
+            _dataSet = new DataSetHHR();
+
+            try
+            {
+                if (System.IO.File.Exists(_dataPath))
+                {
+                    _dataSet.ReadXml(_dataPath);
+                }
+            }
+            catch (Exception)
+            {
+                Console.WriteLine("PP=> Failed to load data!");
+            }
+        }
+
+        public static void Save()
+        {
+            try
+            {
+                _dataSet.WriteXml(_dataPath);
+            }
+            catch (Exception)
+            {
+                Console.WriteLine("PP=> Failed to save data!");
+            }
+        }
+    }
+}
