@@ -1,5 +1,9 @@
 #pragma warning disable 1591
 
+using HHReader.no.melrovik;
+using HHLeser.Rapportering.Melrovik;
+using HHReader_Melrovik.ws.saupdaws.melrovik.no;
+
 /// <remarks/>
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
 [System.Diagnostics.DebuggerStepThroughAttribute()]

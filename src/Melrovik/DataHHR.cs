@@ -27,12 +27,14 @@ namespace Melrovik
 
         public static bool AddLambs(string kart, int lapTime)
         {
-            return false;
+            _dataSet.DataTableNLAMB.Rows.Add(kart, lapTime);
+            return true;
         }
 
         public static bool AddLambing(string kart)
         {
-            return false;
+            _dataSet.DataTableNLAMB.Rows.Add(kart);
+            return true;
         }
 
         /// <summary>

@@ -65,7 +65,9 @@ namespace Melrovik
 
         private const int cPBstep = 20;
 
-        public FT_usb hhrComPort;
+        private const int COM_BAUD_RATE = 115200;
+
+        public HHRComPort hhrComPort;
 
         byte CommunicationCommand;
         int  CurrentButton;
@@ -135,8 +137,8 @@ namespace Melrovik
 
         public HHRProtocol()
         {
-            hhrComPort = new FT_usb();
-            hhrComPort.ReceiveData += new FT_usb.ReceiveDataEventHandler(ComingData);
+            hhrComPort = new HHRComPort();
+            hhrComPort.ReceiveData += new HHRComPort.ReceiveDataEventHandler(ComingData);
             try {
                 Memory = new byte[TYP6_MEMORY_SIZE];
                 rxdBuf = new byte[COM_BUFFER_SIZE];
@@ -164,7 +166,7 @@ namespace Melrovik
             // reset first so the first tick does not fire a retry.
             kicker = new System.Threading.Timer(tcb, pbstate, 10, 1000); 
 
-            string info = hhrComPort.hhrOpen();
+            string info = hhrComPort.hhrOpen(FormMain.portName, COM_BAUD_RATE);
             if (info != null)
             {
               CloseTransmit(info);
@@ -194,7 +196,7 @@ namespace Melrovik
             pbstate.request = 0;
             kicker = new System.Threading.Timer(tcb, pbstate, 10, 1000);
 
-            string info = hhrComPort.hhrOpen();
+            string info = hhrComPort.hhrOpen(FormMain.portName, COM_BAUD_RATE);
             if (info != null)
             {
                 CloseTransmit(info);
@@ -449,9 +451,7 @@ namespace Melrovik
             commMess[4] = 0;
             commMess[5] = renranixInfoMsg_SET_TIME;
             commMess[6] = (byte)(currentTime.Year >> 0);
-            // Because of the mask, this byte is always 0. Only the low byte of the year is
-            // effectively sent.
-            commMess[7] = (byte)((currentTime.Year >> 8) & 0xFF00);
+            commMess[7] = (byte)((currentTime.Year >> 8) & 0xFF);
             commMess[8] = (byte)(currentTime.Month);
             commMess[9] = (byte)(currentTime.Day);
             commMess[10] = (byte)(currentTime.Hour);
@@ -936,8 +936,7 @@ namespace Melrovik
               }
               
               while ((line = myInput.ReadLine()) != null) {
-                // Trim returns a new string, and its result is not used here.
-                line.Trim();            
+                line = line.Trim();
                 if (line != null && line.Length > 0) {
                   variables = line.Split(MARK);
                   // Each field is padded with zeros or cut to its fixed length, and missing fields
@@ -988,7 +987,7 @@ namespace Melrovik
                }
              
                while((line = myInput2.ReadLine())!=null) {
-                  line.Trim();
+                  line = line.Trim();
                   if (line != null && line.Length > 0) {
                      variables = line.Split(MARK);
                      // Log records are placed downward from the end of memory. Placing stops when

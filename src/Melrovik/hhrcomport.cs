@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.IO.Ports;
+using System.Threading;
 
 namespace Melrovik
 {
@@ -39,6 +40,22 @@ namespace Melrovik
                     // Runs on a thread-pool thread, so ReceiveData listeners are not on the UI
                     // thread.
                     com.DataReceived += new SerialDataReceivedEventHandler(hhrRead);
+                    // Mono never raises DataReceived, so there a thread polls the port while it
+                    // stays open.
+                    if (Type.GetType("Mono.Runtime") != null)
+                    {
+                        SerialPort port = com;
+                        Thread reader = new Thread(delegate()
+                        {
+                            while (port.IsOpen)
+                            {
+                                hhrRead(port, null);
+                                Thread.Sleep(10);
+                            }
+                        });
+                        reader.IsBackground = true;
+                        reader.Start();
+                    }
                 }
                 else
                     ret = "Device assigned and port already connected!";

@@ -5,6 +5,8 @@ namespace HHReader.no.melrovik {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using System.ComponentModel;
+    using HHLeser.Rapportering.Melrovik;
+    using HHReader_Melrovik.ws.saupdaws.melrovik.no;
 
 
     /// <remarks/>
@@ -1469,6 +1471,260 @@ namespace HHReader.no.melrovik {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((vektResponse[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void hentBesetningZipCompletedEventHandler(object sender, hentBesetningZipCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void registrerVektCompletedEventHandler(object sender, registrerVektCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void registrerBeiteCompletedEventHandler(object sender, registrerBeiteCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class registrerBeiteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal registrerBeiteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public beiteResponse[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((beiteResponse[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void registrerUtmeldingCompletedEventHandler(object sender, registrerUtmeldingCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class registrerUtmeldingCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal registrerUtmeldingCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public utmeldingResponse[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((utmeldingResponse[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void genererIdentCompletedEventHandler(object sender, genererIdentCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class genererIdentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal genererIdentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public long @return {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((long)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public bool returnSpecified {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void hentBesetningCompletedEventHandler(object sender, hentBesetningCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class hentBesetningCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal hentBesetningCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void registrerMerknadCompletedEventHandler(object sender, registrerMerknadCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class registrerMerknadCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal registrerMerknadCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public merknadResponse[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((merknadResponse[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void registrerFostertellingCompletedEventHandler(object sender, registrerFostertellingCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class registrerFostertellingCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal registrerFostertellingCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public fostertellingResponse[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((fostertellingResponse[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void registrerHelseCompletedEventHandler(object sender, registrerHelseCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class registrerHelseCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal registrerHelseCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public helseResponse[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((helseResponse[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void registrerLammingCompletedEventHandler(object sender, registrerLammingCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class registrerLammingCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal registrerLammingCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public lammingResponse[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((lammingResponse[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void registrerLamCompletedEventHandler(object sender, registrerLamCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class registrerLamCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal registrerLamCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public lamResponse[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((lamResponse[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void registrerParingCompletedEventHandler(object sender, registrerParingCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class registrerParingCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal registrerParingCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public paringResponse[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((paringResponse[])(this.results[0]));
             }
         }
     }
