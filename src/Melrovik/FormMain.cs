@@ -122,11 +122,13 @@ namespace Melrovik
             });
         }
 
+        // A transfer can end with more than one message (a file that can't be opened, then the
+        // failed send after it), so each is added on a line of its own until a button clears them.
         private void protocol_ReportEndTransmiting(string mess)
         {
             BeginInvoke((MethodInvoker)delegate
             {
-                labelMessage.Text = mess;
+                labelMessage.Text = labelMessage.Text.Length == 0 ? mess : labelMessage.Text + "\n" + mess;
                 comboApp.SelectedIndex = Array.IndexOf(appTypes, fapp);
             });
         }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -23,7 +24,7 @@ namespace HHReader.Tests
                 string table = Path.Combine(reader.Dir, "table.txt");
                 File.WriteAllText(table, "NO1;2;3\r\n");
                 FormMain.portName = reader.Port;
-                string shown = null;
+                List<string> shown = new List<string>();
                 Thread ui = new Thread(delegate()
                 {
                     FormMain form = new FormMain();
@@ -34,19 +35,28 @@ namespace HHReader.Tests
                         Get<TextBox>(form, "textTable").Text = table;
                         Get<Button>(form, "buttonSend").PerformClick();
                     };
+                    // After the good send, a send of a table file that doesn't exist: both its
+                    // messages stay shown.
                     message.TextChanged += delegate
                     {
                         if (message.Text.Length == 0)
                             return;
-                        shown = message.Text;
-                        form.Close();
+                        shown.Add(message.Text);
+                        if (shown.Count == 1 && message.Text == "Sending OK!")
+                        {
+                            Get<TextBox>(form, "textTable").Text = Path.Combine(reader.Dir, "missing.txt");
+                            form.BeginInvoke((MethodInvoker)delegate { Get<Button>(form, "buttonSend").PerformClick(); });
+                        }
+                        else if (shown.Count == 1 || message.Text.EndsWith("Feil i sending!"))
+                            form.Close();
                     };
                     Application.Run(form);
                 });
                 ui.SetApartmentState(ApartmentState.STA);
                 ui.Start();
                 Assert.True(ui.Join(60000));
-                Assert.Equal("Sending OK!", shown);
+                Assert.Equal("Sending OK!", shown[0]);
+                Assert.Equal("Table file can not be opened!\nFeil i sending!", shown[shown.Count - 1]);
                 Assert.Equal(4, FormMain.fapp);
                 Assert.Equal("ANIM_VEKT", System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(reader.MemoryFile), 116, 9));
             }
