@@ -2,18 +2,13 @@
  * SerialPort can use the pseudo-terminal that socat makes for the reader stand-in.
  * - SerialPort.Open sets DTR and RTS through TIOCMGET/TIOCMSET, which a pty refuses: those
  *   requests are answered as done when the real call fails.
- * - DiscardOutBuffer right after Write (tcflush TCOFLUSH) would throw away bytes that the pty
- *   has not yet handed to socat; a pty has no transmit buffer, so on a pty it does nothing.
  * Every other call is passed on as it is.
  * Built by the Makefile: gcc -shared -fPIC -o stubs/bin/libptyioctl.so stubs/ptyioctl.c -ldl */
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <errno.h>
 #include <stdarg.h>
-#include <string.h>
 #include <sys/ioctl.h>
-#include <termios.h>
-#include <unistd.h>
 
 int ioctl(int fd, unsigned long request, ...)
 {
@@ -36,16 +31,4 @@ int ioctl(int fd, unsigned long request, ...)
         return 0;
     }
     return ret;
-}
-
-int tcflush(int fd, int queue)
-{
-    static int (*real_tcflush)(int, int);
-    const char *name = ttyname(fd);
-
-    if (queue == TCOFLUSH && name && strncmp(name, "/dev/pts/", 9) == 0)
-        return 0;
-    if (!real_tcflush)
-        real_tcflush = (int (*)(int, int))dlsym(RTLD_NEXT, "tcflush");
-    return real_tcflush(fd, queue);
 }

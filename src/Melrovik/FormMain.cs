@@ -122,8 +122,8 @@ namespace Melrovik
             });
         }
 
-        // A transfer can end with more than one message (a file that can't be opened, then the
-        // failed send after it), so each is added on a line of its own until a button clears them.
+        // Each message that ends a transfer is added on a line of its own until a button clears
+        // them.
         private void protocol_ReportEndTransmiting(string mess)
         {
             BeginInvoke((MethodInvoker)delegate

@@ -3,6 +3,7 @@ using System.IO;
 using System.Text;
 using System.Collections.Generic;
 using System.Threading;
+using System.Runtime.CompilerServices;
 using Melrovik.Properties;
 
 namespace Melrovik
@@ -98,6 +99,9 @@ namespace Melrovik
         public event ProgresBarEventHandler ReportProgresBar;
 
         PBState pbstate;
+        // The timer and the port's receive thread both build messages in commMess and txdBuf, so
+        // they take turns.
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public void TimerKick(Object state)
         {
           PBState pbState = (PBState)state;
@@ -210,6 +214,7 @@ namespace Melrovik
             OM_RequestSystemParameters();
         }
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public void ComingData( byte[] data)
         {
             for (int i = 0; i < data.Length; i++) {
@@ -373,8 +378,7 @@ namespace Melrovik
           if (CurrentButton == IDC_FILE_TO_HH) {
             // The image has to be complete before sending starts. The erase only follows after the
             // time has been acknowledged.
-            FilesToMemory();
-            OM_SetTime();
+            if (FilesToMemory()) OM_SetTime();
           }
           else if (CurrentButton == IDC_HH_TO_FILE) {
             StartAddress = 0x00000040;
@@ -786,7 +790,10 @@ namespace Melrovik
             }
         }
 
-        public void FilesToMemory()
+        /// <summary>
+        /// Returns false when a table or log file can't be loaded; the session is then closed.
+        /// </summary>
+        public bool FilesToMemory()
         {
             bool fReadFileToMemory;
 
@@ -855,7 +862,7 @@ namespace Melrovik
             }
             catch {
               Console.WriteLine("PP=> Error accessing resources!");
-              return;
+              return true;
             }
             int i, j, ln;
             byte separateL;
@@ -919,8 +926,10 @@ namespace Melrovik
             // Table
             StartAddress = Memory[84] + (Memory[85] << 8) + (Memory[86] << 16) + (Memory[87] << 24);
             separateL = Memory[166];
+            memory = 0;
             for (i = 0; i < separateL; i++) {
               readLength[i] = Memory[179 + i*62 + 13];
+              memory += readLength[i];
             }
             DataBaseEndAddres = StartAddress; 
             LogStartAddress = MemoryEnd;
@@ -932,7 +941,7 @@ namespace Melrovik
               }
               catch {
               CloseTransmit("Table file can not be opened!");
-                return;
+                return false;
               }
               
               while ((line = myInput.ReadLine()) != null) {
@@ -940,8 +949,13 @@ namespace Melrovik
                 if (line != null && line.Length > 0) {
                   variables = line.Split(MARK);
                   // Each field is padded with zeros or cut to its fixed length, and missing fields
-                  // are written as all zeros. Lines longer than the table area are not
-                  // bounds-checked.
+                  // are written as all zeros. A record that would reach past the end of memory
+                  // ends the load.
+                  if (StartAddress + memory > MemoryEnd) {
+                    myInput.Close();
+                    CloseTransmit("Table file is too large!");
+                    return false;
+                  }
                   for(i = 0; i < separateL; i++) {
                     if (i < variables.Length) {
                       String quValue = variables[i];
@@ -983,7 +997,7 @@ namespace Melrovik
                }
                catch {
                  CloseTransmit("Log file can not be opened!");
-                 return;
+                 return false;
                }
              
                while((line = myInput2.ReadLine())!=null) {
@@ -1021,6 +1035,7 @@ namespace Melrovik
                 }
                 myInput2.Close();
             }
+            return true;
         } // function
 
         public void CloseTransmit(String mess) {

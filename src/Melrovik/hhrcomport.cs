@@ -11,10 +11,9 @@ namespace Melrovik
         public event ReceiveDataEventHandler ReceiveData;
 
         /// <summary>
-        /// Static, so every HHRComPort instance shares one port; constructing another replaces it
-        /// and the later hhrOpen checks only that one.
+        /// Each HHRComPort instance has a port of its own; hhrOpen checks only that one.
         /// </summary>
-        static private SerialPort com;
+        private SerialPort com;
         private byte[] buffer = new byte[128];
 
         public HHRComPort()
@@ -72,6 +71,10 @@ namespace Melrovik
             {
                 ret = "Port already opened!";
             }
+            catch (System.IO.IOException)
+            {
+                ret = "Indicated COM port can not be opened!";
+            }
             return ret;
         }
 
@@ -105,7 +108,6 @@ namespace Melrovik
             try
             {
                 com.Write(txbuf, 0, toSend);
-                com.DiscardOutBuffer();
                 
                 return 0;
             }

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Melrovik;
 using Xunit;
@@ -35,8 +36,8 @@ namespace HHReader.Tests
                         Get<TextBox>(form, "textTable").Text = table;
                         Get<Button>(form, "buttonSend").PerformClick();
                     };
-                    // After the good send, a send of a table file that doesn't exist: both its
-                    // messages stay shown.
+                    // After the good send, a send of a table file that doesn't exist: its message
+                    // alone ends it, with no send on the closed port after it.
                     message.TextChanged += delegate
                     {
                         if (message.Text.Length == 0)
@@ -47,8 +48,8 @@ namespace HHReader.Tests
                             Get<TextBox>(form, "textTable").Text = Path.Combine(reader.Dir, "missing.txt");
                             form.BeginInvoke((MethodInvoker)delegate { Get<Button>(form, "buttonSend").PerformClick(); });
                         }
-                        else if (shown.Count == 1 || message.Text.EndsWith("Feil i sending!"))
-                            form.Close();
+                        else if (shown.Count <= 2)
+                            Task.Delay(1500).ContinueWith(t => form.BeginInvoke((MethodInvoker)form.Close));
                     };
                     Application.Run(form);
                 });
@@ -56,7 +57,7 @@ namespace HHReader.Tests
                 ui.Start();
                 Assert.True(ui.Join(60000));
                 Assert.Equal("Sending OK!", shown[0]);
-                Assert.Equal("Table file can not be opened!\nFeil i sending!", shown[shown.Count - 1]);
+                Assert.Equal("Table file can not be opened!", shown[shown.Count - 1]);
                 Assert.Equal(4, FormMain.fapp);
                 Assert.Equal("ANIM_VEKT", System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(reader.MemoryFile), 116, 9));
             }

@@ -85,6 +85,26 @@ namespace HHReader.Tests
             }
         }
 
+        [Fact]
+        public void PortThatCannotBeOpenedEndsWithAMessage()
+        {
+            NewProtocol("/nonexistent/tty").SendMemory("t.txt", "", 4, false);
+            Assert.Equal("Indicated COM port can not be opened!", Wait());
+        }
+
+        // 10000 records of 30 bytes fit in 512 KiB but not in the memory of a 256 KiB reader.
+        [Fact]
+        public void TableTooLargeForTheReaderIsNotSent()
+        {
+            using (ReaderOnPty reader = new ReaderOnPty("EXEC:mono " + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ReaderStub.exe") + " 5"))
+            {
+                string table = Path.Combine(reader.Dir, "table.txt");
+                File.WriteAllText(table, new StringBuilder().Insert(0, "NO1;2;3\r\n", 10000).ToString());
+                NewProtocol(reader.Port).SendMemory(table, "", 4, false);
+                Assert.Equal("Table file is too large!", Wait());
+            }
+        }
+
         // Frames from the reader: 0xC0, stuffed bytes, 0xC1; destination 0xF8, a byte-sum checksum
         // and exactly the info length given. Only a frame that keeps every rule is handled.
         [Fact]
