@@ -19,8 +19,8 @@ namespace Melrovik
         {
             DataSetHHR.DataTableNLAMBRow[] dr;
             // Select() with no filter returns every row of the table; the cast holds because the
-            // typed table's rows are DataTableNLAMBRow. Throws if initDataSet has not run, since
-            // _dataSet starts null.
+            // typed table's rows are DataTableNLAMBRow. Throws if initDataSet has not run or could
+            // not read the file, since _dataSet is then null.
             dr = (DataSetHHR.DataTableNLAMBRow[])_dataSet.DataTableNLAMB.Select();
             return dr;
         }
@@ -38,8 +38,8 @@ namespace Melrovik
         }
 
         /// <summary>
-        /// A missing file leaves an empty data set, and a failed read is only logged, so start-up
-        /// never throws here.
+        /// A missing file leaves an empty data set. A failed read is logged and leaves no data set,
+        /// so start-up never throws here and Save can't overwrite the file that couldn't be read.
         /// </summary>
         public static void initDataSet()
         {
@@ -55,10 +55,14 @@ namespace Melrovik
             catch (Exception)
             {
                 Console.WriteLine("PP=> Failed to load data!");
+                _dataSet = null;
             }
         }
 
-        public static void Save()
+        /// <summary>
+        /// Returns false when the data set could not be written.
+        /// </summary>
+        public static bool Save()
         {
             try
             {
@@ -67,7 +71,9 @@ namespace Melrovik
             catch (Exception)
             {
                 Console.WriteLine("PP=> Failed to save data!");
+                return false;
             }
+            return true;
         }
     }
 }

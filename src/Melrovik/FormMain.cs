@@ -89,7 +89,8 @@ namespace Melrovik
         private void FormMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             protocol.Close();
-            DataHHR.Save();
+            if (!DataHHR.Save())
+                MessageBox.Show("Data kan ikke lagres!");
         }
 
         private void comboApp_SelectedIndexChanged(object sender, EventArgs e)

@@ -42,14 +42,20 @@ namespace HHReader.Tests
         }
 
         [Fact]
-        public void MissingOrUnreadableFileGivesAnEmptyStore()
+        public void MissingFileGivesAnEmptyStoreAndAFailedReadOrWriteSavesNothing()
         {
             DataHHR.initDataSet();
             Assert.Empty(DataHHR.GetAllLambs());
 
-            File.WriteAllText("HHR_Data.xml", "not xml <");
+            File.WriteAllText("HHR_Data.xml", "<DataSetHHR><DataTableNLAMB><kart>K1</kart>");
             DataHHR.initDataSet();
-            Assert.Empty(DataHHR.GetAllLambs());
+            Assert.False(DataHHR.Save());
+            Assert.Equal("<DataSetHHR><DataTableNLAMB><kart>K1</kart>", File.ReadAllText("HHR_Data.xml"));
+
+            File.Delete("HHR_Data.xml");
+            Directory.CreateDirectory("HHR_Data.xml");
+            DataHHR.initDataSet();
+            Assert.False(DataHHR.Save());
         }
     }
 }
