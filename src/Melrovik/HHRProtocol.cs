@@ -245,7 +245,7 @@ namespace Melrovik
                 HandleInfoMessage();
                 break;
             case renranixMsgType_ACKNOWLEDGE:
-                SendNextDate();
+                SendNextData();
                 break;
             case renranixMsgType_NOT_ACKNOWLEDGE:
                 CloseTransmit("Error: NACK HHR!");
@@ -262,11 +262,11 @@ namespace Melrovik
                IM_ReturnData();
             }
             else if (commMess[info] == renranixInfoMsg_RETURN_SYSTEM_PARAMETERS) { // 3
-               MFV_ReturnSystemParameters();
+               IM_ReturnSystemParameters();
             }
         }
 
-        public void SendNextDate()
+        public void SendNextData()
         {
           if (CommunicationCommand == communicationCommand_DOWNLOAD_EEPROM) {
             // Each acknowledge confirms the previous 64-byte block. Once past the table end, the
@@ -309,9 +309,9 @@ namespace Melrovik
 
         public void IM_ReturnData()
         {
-          int i, noOfByte, realAdd, fBlack;
+          int i, noOfByte, realAdd, fBlank;
           byte data;
-          fBlack = 0;
+          fBlank = 0;
           noOfByte = commMess[3];
           // Reply layout: info length at 3, sub-type at 5, memory type at 6, a 4-byte
           // little-endian address at 7, then the data at 11. The 6 subtracted below is the header
@@ -324,13 +324,13 @@ namespace Melrovik
             // the blank total only when it equals 0xFF, whatever its address.
             realAdd = StartAddress + i;
             if (realAdd >= 0 && realAdd < MemoryEnd) Memory[realAdd] = data;
-            if (data == 0xFF) fBlack++;
+            if (data == 0xFF) fBlank++;
           }
           if (EepromReadForward) {
              // More than 13 bytes of 0xFF in one 64-byte block is taken as the end of the table
              // area. Reading then jumps to the top of memory and walks downward through the log,
              // which is written from the end of memory toward lower addresses.
-             if (fBlack > 13) {
+             if (fBlank > 13) {
                 EepromReadForward = false;
                 StartAddress = MemoryEnd - 64;
                 OM_RequestData(StartAddress, 64, memoryType_EXTERN_EEPROM);
@@ -350,7 +350,7 @@ namespace Melrovik
           else {
              // Downward reading stops on the first mostly blank block, or once the start address
              // drops below 64. This stops StartAddress -= 64 from going negative.
-             if (fBlack > 13 || StartAddress < 64) {
+             if (fBlank > 13 || StartAddress < 64) {
                 SaveDataFromHhr();
              }
              else {
@@ -360,7 +360,7 @@ namespace Melrovik
           }
         }
 
-        public void MFV_ReturnSystemParameters()
+        public void IM_ReturnSystemParameters()
         {
           DataBaseFields = commMess[15];
           // The field count returned by the reader selects the memory size: 5 means 256 KiB and 6
@@ -865,7 +865,7 @@ namespace Melrovik
               return true;
             }
             int i, j, ln;
-            byte separateL;
+            byte fieldsL;
 
             // Table
             char[] MARK = new char[1];
@@ -925,9 +925,9 @@ namespace Melrovik
 
             // Table
             StartAddress = Memory[84] + (Memory[85] << 8) + (Memory[86] << 16) + (Memory[87] << 24);
-            separateL = Memory[166];
+            fieldsL = Memory[166];
             memory = 0;
-            for (i = 0; i < separateL; i++) {
+            for (i = 0; i < fieldsL; i++) {
               readLength[i] = Memory[179 + i*62 + 13];
               memory += readLength[i];
             }
@@ -956,7 +956,7 @@ namespace Melrovik
                     CloseTransmit("Table file is too large!");
                     return false;
                   }
-                  for(i = 0; i < separateL; i++) {
+                  for(i = 0; i < fieldsL; i++) {
                     if (i < variables.Length) {
                       String quValue = variables[i];
                       for (j = 0; j < readLength[i]; j++) {
@@ -981,10 +981,10 @@ namespace Melrovik
             if (fReadFileToMemory && fLog != null && fLog.Length > 0 && Memory[165] == 49)
             {
                // Log
-               separateL = Memory[171];
+               fieldsL = Memory[171];
                StartAddress = Memory[100] + (Memory[101] << 8) + (Memory[102] << 16) + (Memory[103] << 24);
                memory = 0;
-               for (i = 0; i < separateL; i++) {
+               for (i = 0; i < fieldsL; i++) {
                   memory += Memory[StartAddress + i*62 + 13]; 
                   readLength[i] = Memory[StartAddress + i*62 + 13];
                }
@@ -1013,7 +1013,7 @@ namespace Melrovik
                      }
                     LogStartAddress = StartAddress;
                     sadr = 0;
-                    for (i = 0; i < separateL; i++) {
+                    for (i = 0; i < fieldsL; i++) {
                       if (i < variables.Length) {
                         String quValue = variables[i];
                         for(j = 0; j < readLength[i]; j++) {
