@@ -53,7 +53,7 @@ namespace Melrovik
         private const byte byteStuff_ESC = 0x7D;
         private const byte byteStuff_EOF = 0xC1;
 
-        // infomation comming from comport
+        // Indexes of a frame's fields, coming from the comport and going to it
         private const int desti = 0;
         private const int source = 1;
         private const int msgType = 2;
@@ -225,9 +225,9 @@ namespace Melrovik
               }
               // A BOF byte always restarts the frame. A frame that would overflow the 128-byte
               // buffer is dropped, together with the rest of this chunk of data.
-              if (b == (byte)0xC0) rxdBufIndex = 0;
+              if (b == byteStuff_BOF) rxdBufIndex = 0;
               rxdBuf[rxdBufIndex++] = b;
-              if (b == (byte)0xC1) {
+              if (b == byteStuff_EOF) {
                   // A frame must hold more than BOF and EOF alone before it is parsed.
                   if (rxdBufIndex > 2) {
                     ComingHhrMessage();
@@ -312,14 +312,14 @@ namespace Melrovik
           int i, noOfByte, realAdd, fBlank;
           byte data;
           fBlank = 0;
-          noOfByte = commMess[3];
+          noOfByte = commMess[infoLen];
           // Reply layout: info length at 3, sub-type at 5, memory type at 6, a 4-byte
           // little-endian address at 7, then the data at 11. The 6 subtracted below is the header
           // part of the info length, so a 64-byte reply carries an info length of 70.
           StartAddress = BitConverter.ToInt32(commMess, 7);
-          noOfByte -= 6;
+          noOfByte -= renranixInfoLen_SEND_DATA32;
           for (i = 0; i < noOfByte; i++) {
-            data = commMess[5 + i + 6];
+            data = commMess[info + i + renranixInfoLen_SEND_DATA32];
             // Every received byte lands in the image at its own address, but a byte counts toward
             // the blank total only when it equals 0xFF, whatever its address.
             realAdd = StartAddress + i;
@@ -389,72 +389,69 @@ namespace Melrovik
 
         public void OM_RequestSystemParameters()
         {
-          commMess[0] = 0;
-          commMess[1] = NODE_ADDRESS_S;
-          commMess[2] = renranixMsgType_PC_INFO_MSG; // 2
-          commMess[3] = renranixInfoLen_REQUEST_SYSTEM_PARAMETERS; // 1
-          commMess[4] = 0;
-          commMess[5] = renranixInfoMsg_REQUEST_SYSTEM_PARAMETERS; // 2
+          commMess[desti] = NODE_ADDRESS_D;
+          commMess[source] = NODE_ADDRESS_S;
+          commMess[msgType] = renranixMsgType_PC_INFO_MSG; // 2
+          commMess[infoLen] = renranixInfoLen_REQUEST_SYSTEM_PARAMETERS; // 1
+          commMess[frameIndex] = 0;
+          commMess[info] = renranixInfoMsg_REQUEST_SYSTEM_PARAMETERS; // 2
           txdBufLength = ConvertBuf();
           pbstate.timeout = 0;
           CommunicationCommand = communicationCommand_REQUEST_SYSTEM_PARAMETERS;
-          int info = hhrComPort.hhrSend(txdBuf, txdBufLength);
-          if (info != 0) CloseTransmit("Feil i sending!");
+          if (hhrComPort.hhrSend(txdBuf, txdBufLength) != 0) CloseTransmit("Feil i sending!");
         }
 
         public void OM_RequestData(int startAddress, byte noOfByte, byte memoryType)
         {
-          commMess[0] = 0;
-          commMess[1] = NODE_ADDRESS_S;
-          commMess[2] = renranixMsgType_PC_INFO_MSG;
-          commMess[3] = renranixInfoLen_REQUEST_DATA32;
-          commMess[4] = 0;
-          commMess[5] = renranixInfoMsg_REQUEST_DATA32;
+          commMess[desti] = NODE_ADDRESS_D;
+          commMess[source] = NODE_ADDRESS_S;
+          commMess[msgType] = renranixMsgType_PC_INFO_MSG;
+          commMess[infoLen] = renranixInfoLen_REQUEST_DATA32;
+          commMess[frameIndex] = 0;
+          commMess[info] = renranixInfoMsg_REQUEST_DATA32;
           commMess[6] = memoryType;
           Array.Copy(BitConverter.GetBytes(startAddress), 0, commMess, 7, 4); /* Adress */
           commMess[11] = noOfByte;
           txdBufLength = ConvertBuf();
           pbstate.timeout = 0;
-          int info = hhrComPort.hhrSend(txdBuf, txdBufLength);
-          if (info != 0) CloseTransmit("Feil i sending!");
+          if (hhrComPort.hhrSend(txdBuf, txdBufLength) != 0) CloseTransmit("Feil i sending!");
         }
 
         public void OM_SetData(int startAddress, byte noOfByte, byte memoryType) 
         {
-          commMess[0] = 0;
-          commMess[1] = NODE_ADDRESS_S;
-          commMess[2] = renranixMsgType_PC_INFO_MSG;
+          commMess[desti] = NODE_ADDRESS_D;
+          commMess[source] = NODE_ADDRESS_S;
+          commMess[msgType] = renranixMsgType_PC_INFO_MSG;
           // The info length is the 6 header bytes plus the data bytes. For 64 data bytes this
           // gives 70, which fits within a byte.
-          commMess[3] = (byte)(renranixInfoLen_SEND_DATA32+noOfByte); 
-          commMess[4] = 0;
-          commMess[5] = renranixInfoMsg_SEND_DATA32; // 0x0f
+          commMess[infoLen] = (byte)(renranixInfoLen_SEND_DATA32+noOfByte); 
+          commMess[frameIndex] = 0;
+          commMess[info] = renranixInfoMsg_SEND_DATA32; // 0x0f
           commMess[6] = memoryType;
           
           Array.Copy(BitConverter.GetBytes(startAddress), 0, commMess, 7, 4);
        
           // Data starts at commMess[11], just after the 4-byte address.
-          for(int i = 6; i < noOfByte+6; i++) {
-            commMess[5 + i] = Memory[startAddress++];
+          for(int i = renranixInfoLen_SEND_DATA32; i < noOfByte+renranixInfoLen_SEND_DATA32; i++) {
+            commMess[info + i] = Memory[startAddress++];
           }
           txdBufLength = ConvertBuf();
 
           pbstate.timeout = 0;
-          int info = hhrComPort.hhrSend(txdBuf, txdBufLength);
-          if (info != 0) CloseTransmit("Feil i sending!");
+          if (hhrComPort.hhrSend(txdBuf, txdBufLength) != 0) CloseTransmit("Feil i sending!");
         }
 
         public void OM_SetTime()
         {
           int i;
             DateTime currentTime = DateTime.Now;
-            commMess[0] = 0;
-            commMess[1] = NODE_ADDRESS_S;
-            commMess[2] = renranixMsgType_PC_INFO_MSG;
-            commMess[3] = renranixInfoLen_SET_TIME;
-            commMess[4] = 0;
-            commMess[5] = renranixInfoMsg_SET_TIME;
-            commMess[6] = (byte)(currentTime.Year >> 0);
+            commMess[desti] = NODE_ADDRESS_D;
+            commMess[source] = NODE_ADDRESS_S;
+            commMess[msgType] = renranixMsgType_PC_INFO_MSG;
+            commMess[infoLen] = renranixInfoLen_SET_TIME;
+            commMess[frameIndex] = 0;
+            commMess[info] = renranixInfoMsg_SET_TIME;
+            commMess[6] = (byte)(currentTime.Year);
             commMess[7] = (byte)((currentTime.Year >> 8) & 0xFF);
             commMess[8] = (byte)(currentTime.Month);
             commMess[9] = (byte)(currentTime.Day);
@@ -463,29 +460,27 @@ namespace Melrovik
             commMess[12] = (byte)(currentTime.Second);
             // This clears the info bytes from index 8 through 17, which sit at commMess 13 to 22.
             for (i = 8; i < renranixInfoLen_SET_TIME; i++) {
-              commMess[5+i] = 0;
+              commMess[info+i] = 0;
             }
             txdBufLength = ConvertBuf();
             CommunicationCommand = communicationCommand_SET_TIME;          
             pbstate.timeout = 0;
-            int info = hhrComPort.hhrSend(txdBuf, txdBufLength);
-            if (info != 0) CloseTransmit("Feil i sending!");
+            if (hhrComPort.hhrSend(txdBuf, txdBufLength) != 0) CloseTransmit("Feil i sending!");
         }
 
         public void OM_DeleteExternEeprom()
         {
-          commMess[0] = 0;
-          commMess[1] = NODE_ADDRESS_S;
-          commMess[2] = renranixMsgType_PC_INFO_MSG;
-          commMess[3] = renranixInfoLen_DEL_EXTERN_EEPROM;
-          commMess[4] = 0;
-          commMess[5] = renranixInfoMsg_DEL_EXTERN_EEPROM;
+          commMess[desti] = NODE_ADDRESS_D;
+          commMess[source] = NODE_ADDRESS_S;
+          commMess[msgType] = renranixMsgType_PC_INFO_MSG;
+          commMess[infoLen] = renranixInfoLen_DEL_EXTERN_EEPROM;
+          commMess[frameIndex] = 0;
+          commMess[info] = renranixInfoMsg_DEL_EXTERN_EEPROM;
           txdBufLength = ConvertBuf();
 
           CommunicationCommand = communicationCommand_DEL_EXTERN_EEPROM;          
           pbstate.timeout = 0;
-          int info = hhrComPort.hhrSend(txdBuf, txdBufLength);
-          if (info != 0) CloseTransmit("Sending Error!");
+          if (hhrComPort.hhrSend(txdBuf, txdBufLength) != 0) CloseTransmit("Sending Error!");
         }
 
         public int CheckComingMessage()
@@ -525,7 +520,7 @@ namespace Melrovik
                 }
                 else {
                   checkSum = (byte)(checkSum + data);
-                  commMess[length] = (byte)(data);
+                  commMess[length] = data;
                 }
                 length++;
                 break;
@@ -716,11 +711,11 @@ namespace Melrovik
                     }
                     for (k = 0; k < readLengthL[l]; k++) {
                       b = Memory[readAddressL + k];
-                      if (b == (byte)0xFF) {
+                      if (b == 0xFF) {
                         fExit = true;
                         break;
                       }
-                      if (b == (byte)0) 
+                      if (b == 0) 
                         break;
                       writeLine[k] = b;
                     }
@@ -757,11 +752,11 @@ namespace Melrovik
                       for(int l = 0; l < fieldsL; l++) {
                         for (k = 0; k < readLengthL[l]; k++) {
                           b = Memory[readAddressL + k];
-                          if (b == (byte)0xFF) {
+                          if (b == 0xFF) {
                             fExit = true;
                             break;
                           }
-                          if (b == (byte)0) 
+                          if (b == 0) 
                             break;
                           writeLine[k] = b;
                         }
