@@ -17,12 +17,9 @@ namespace Melrovik
 
         public static DataRow[] GetAllLambs()
         {
-            DataSetHHR.DataTableNLAMBRow[] dr;
-            // Select() with no filter returns every row of the table; the cast holds because the
-            // typed table's rows are DataTableNLAMBRow. Throws if initDataSet has not run or could
-            // not read the file, since _dataSet is then null.
-            dr = (DataSetHHR.DataTableNLAMBRow[])_dataSet.DataTableNLAMB.Select();
-            return dr;
+            // Select() with no filter returns every row of the table. Throws if initDataSet has not
+            // run or could not read the file, since _dataSet is then null.
+            return _dataSet.DataTableNLAMB.Select();
         }
 
         public static bool AddLambs(string kart, int lapTime)

@@ -609,8 +609,7 @@ namespace Melrovik
             readAddressL = Memory[84] + (Memory[85] << 8) + (Memory[86] << 16) + (Memory[87] << 24);
 
             try {
-                StringBuilder sb;
-                sb = new StringBuilder();
+                StringBuilder sb = new StringBuilder();
                 for (k = 0; k < 12; k++)
                    if (Memory[116+k] > 0) sb.Append((Char)Memory[116+k]);
                 String app_name = sb.ToString();
@@ -790,9 +789,7 @@ namespace Melrovik
         /// </summary>
         public bool FilesToMemory()
         {
-            bool fReadFileToMemory;
-
-            fReadFileToMemory = false;        
+            bool fReadFileToMemory = false;
             try {        
               // The application resource is copied over the front of the image. Only the lambing
               // types also load the log file.
