@@ -35,9 +35,9 @@ public class saupda : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
     private System.Threading.SendOrPostCallback registrerParingOperationCompleted;
 
-    public saupda(string ulr) {
+    public saupda(string url) {
 
-        this.Url = ulr;
+        this.Url = url;
     }
 
     /// <remarks/>
