@@ -1,6 +1,4 @@
 using System;
-using System.Windows.Forms;
-using System.Data.SqlClient;
 
 
 namespace HHReader_Melrovik.ws.saupdaws.melrovik.no
